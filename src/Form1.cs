@@ -71,7 +71,7 @@ namespace XPScene
             // Creating the DreamScene is work for the background worker
 
             // File name
-            string sFilename = sInputPath.Remove(0, sInputPath.LastIndexOf("\\") + 1); // source doesnt contain path
+            string sFilename = sInputPath.Remove(0, sInputPath.LastIndexOf(Path.DirectorySeparatorChar) + 1); // source doesnt contain path
             // Strips only the last extension: "clip.v2.wmv" becomes "clip.v2". A name with no dot
             // throws here.
             sFilename = sFilename.Remove(sFilename.LastIndexOf("."));
@@ -199,12 +199,12 @@ namespace XPScene
             if (FolderBrowserDlg.ShowDialog() == DialogResult.OK)
             {
                 sSavePath = FolderBrowserDlg.SelectedPath; // contains path
-                // A drive root such as "C:\" already ends in a backslash; "D:\Videos" becomes
+                // A drive root such as "C:\" already ends in the separator; "D:\Videos" becomes
                 // "D:\Videos\".
                 string sLastChar = sSavePath.Remove(0, sSavePath.Length - 1);
-                if (sLastChar != "\\")
+                if (sLastChar != Path.DirectorySeparatorChar.ToString())
                 {
-                    sSavePath += "\\";
+                    sSavePath += Path.DirectorySeparatorChar;
                 }
                 else
                 {
