@@ -149,14 +149,13 @@ namespace XPScene.Tests
         {
             foreach (string name in new[] { "CloseBtn", "OpenBtn", "SaveBtn", "CreateBtn" })
             {
+                // The placeholders of the pointer-over images differ in colour from the normal ones.
                 PictureBox button = Field<PictureBox>(name);
-                Image before = button.Image;
+                Color normal = ((Bitmap)(button.Image ?? button.BackgroundImage)).GetPixel(0, 0);
                 Raise(button, "MouseEnter", EventArgs.Empty);
-                Image over = button.Image;
+                Assert.NotEqual(normal, ((Bitmap)button.Image).GetPixel(0, 0));
                 Raise(button, "MouseLeave", EventArgs.Empty);
-                Assert.NotNull(over);
-                Assert.NotSame(before, over);
-                Assert.NotSame(over, button.Image);
+                Assert.Equal(normal, ((Bitmap)button.Image).GetPixel(0, 0));
             }
         }
 
@@ -174,7 +173,8 @@ namespace XPScene.Tests
             Assert.Equal("DreamScene (*.wmv,*.mpg)|*.wmv;*.mpg|Video (*.avi)|*.avi", filter);
             Assert.Equal(input, Field<TextBox>("textBox_Input").Text);
 
-            string output = PickOutput(Out().TrimEnd(Path.DirectorySeparatorChar));
+            string output = Out();
+            Assert.Equal(output, PickOutput(output.TrimEnd(Path.DirectorySeparatorChar)));
             // A second click while the worker is busy is ignored.
             Raise(Field<PictureBox>("CreateBtn"), "Click", EventArgs.Empty);
             Assert.StartsWith("Done !", Create());
@@ -207,9 +207,9 @@ namespace XPScene.Tests
         [Fact]
         public void Create_WithoutInputOrOutput_ShowsMessageAndStartsNoRun()
         {
-            foreach (string input in new[] { "", Video("clip.wmv") })
+            foreach (string[] picked in new[] { new[] { "", Out() }, new[] { Video("clip.wmv"), "" } })
             {
-                Pick(input, "");
+                Pick(picked[0], picked[1]);
                 Form box = null;
                 Answer(d => ButtonOf(box = d, "OK"), () => Raise(Field<PictureBox>("CreateBtn"), "Click", EventArgs.Empty));
                 Assert.NotNull(box);
