@@ -28,6 +28,8 @@ namespace XPScene.Tests
         static void Raise(Control control, string evt, EventArgs e) =>
             typeof(Control).GetMethod("On" + evt, Private).Invoke(control, new object[] { e });
 
+        void Click(string control) => Raise(Field<Control>(control), "Click", EventArgs.Empty);
+
         static IEnumerable<Control> All(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
@@ -64,14 +66,14 @@ namespace XPScene.Tests
         string PickOutput(string folder)
         {
             Field<FolderBrowserDialog>("FolderBrowserDlg").SelectedPath = folder;
-            Answer(d => ButtonOf(d, "OK"), () => Raise(Field<PictureBox>("SaveBtn"), "Click", EventArgs.Empty));
+            Answer(d => ButtonOf(d, "OK"), () => Click("SaveBtn"));
             return Field<TextBox>("textBox_Output").Text;
         }
 
         // Presses Create and pumps messages until the worker's completion sets the status line.
         string Create()
         {
-            Raise(Field<PictureBox>("CreateBtn"), "Click", EventArgs.Empty);
+            Click("CreateBtn");
             Label status = Field<Label>("StatusText");
             DateTime end = DateTime.Now.AddSeconds(20);
             while (status.Text == "... creating ..." && DateTime.Now < end)
@@ -130,7 +132,7 @@ namespace XPScene.Tests
         public void TitleClick_OpensAbout_AndOkClosesIt()
         {
             Form dialog = null;
-            Answer(d => ButtonOf(dialog = d, "OK"), () => Raise(Field<Label>("Title"), "Click", EventArgs.Empty));
+            Answer(d => ButtonOf(dialog = d, "OK"), () => Click("Title"));
             Assert.IsType<About>(dialog);
             Assert.False(dialog.Visible);
         }
@@ -139,7 +141,7 @@ namespace XPScene.Tests
         public void CloseButton_ClosesMainWindow()
         {
             form.Show();
-            Raise(Field<PictureBox>("CloseBtn"), "Click", EventArgs.Empty);
+            Click("CloseBtn");
             Application.DoEvents();
             Assert.False(form.Visible);
         }
@@ -169,14 +171,14 @@ namespace XPScene.Tests
                 filter = Field<OpenFileDialog>("OpenFileDlg").Filter;
                 All(d).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = input;
                 return ButtonOf(d, "Open");
-            }, () => Raise(Field<PictureBox>("OpenBtn"), "Click", EventArgs.Empty));
+            }, () => Click("OpenBtn"));
             Assert.Equal("DreamScene (*.wmv,*.mpg)|*.wmv;*.mpg|Video (*.avi)|*.avi", filter);
             Assert.Equal(input, Field<TextBox>("textBox_Input").Text);
 
             string output = Out();
             Assert.Equal(output, PickOutput(output.TrimEnd(Path.DirectorySeparatorChar)));
             // A second click while the worker is busy is ignored.
-            Raise(Field<PictureBox>("CreateBtn"), "Click", EventArgs.Empty);
+            Click("CreateBtn");
             Assert.StartsWith("Done !", Create());
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(output + "clip.v2.wmv"));
             string page = File.ReadAllText(output + "clip.v2.html");
@@ -211,7 +213,7 @@ namespace XPScene.Tests
             {
                 Pick(picked[0], picked[1]);
                 Form box = null;
-                Answer(d => ButtonOf(box = d, "OK"), () => Raise(Field<PictureBox>("CreateBtn"), "Click", EventArgs.Empty));
+                Answer(d => ButtonOf(box = d, "OK"), () => Click("CreateBtn"));
                 Assert.NotNull(box);
                 Assert.Equal("-", Field<Label>("StatusText").Text);
             }
