@@ -96,7 +96,7 @@ namespace XPScene
                 // breaks playback.
                 string sPath = "<PARAM NAME=\"URL\" VALUE=\"" + sSavePath + sFilename + sFileExt + "\">";
                 // PlayCount 999999 is how this player variant repeats the video.
-                string sParam = "<PARAM NAME=\"stretchToFit\" VALUE=\"True\"><PARAM NAME=\"AutoStart\" VALUE=\"True\"><PARAM NAME=\"enabled\" VALUE=\"True\"><PARAM NAME=\"uiMode\" VALUE=\"none\"><PARAM NAME=\"PlayCount\" VALUE=\"999999\"></OBJECT>";
+                string sParam = "<PARAM NAME=\"stretchToFit\" VALUE=\"False\"><PARAM NAME=\"AutoStart\" VALUE=\"True\"><PARAM NAME=\"enabled\" VALUE=\"True\"><PARAM NAME=\"uiMode\" VALUE=\"none\"><PARAM NAME=\"PlayCount\" VALUE=\"999999\"></OBJECT>";
                 sAxtraOS = sType + "\r\n" + sPath + "\r\n" + sParam;
             }
             else if (radioButton_Resize.Checked == true)

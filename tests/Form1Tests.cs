@@ -184,6 +184,7 @@ namespace XPScene.Tests
             string page = File.ReadAllText(output + "clip.v2.html");
             Assert.Contains("<OBJECT id=\"VIDEO\"", page);
             Assert.Contains("<PARAM NAME=\"URL\" VALUE=\"" + output + "clip.v2.wmv\">", page);
+            Assert.Contains("<PARAM NAME=\"stretchToFit\" VALUE=\"False\">", page);
         }
 
         [Fact]
