@@ -86,7 +86,7 @@ namespace XPScene
             // Copy input video file to output folder
             System.IO.File.Copy(sInputPath, sSavePath + sFilename + sFileExt);
 
-            string sAxtraOS = null;
+            string sPlayerHtml = null;
 
 
             if (radioButton_NoResize.Checked == true)
@@ -97,20 +97,20 @@ namespace XPScene
                 string sPath = "<PARAM NAME=\"URL\" VALUE=\"" + sSavePath + sFilename + sFileExt + "\">";
                 // PlayCount 999999 is how this player variant repeats the video.
                 string sParam = "<PARAM NAME=\"stretchToFit\" VALUE=\"False\"><PARAM NAME=\"AutoStart\" VALUE=\"True\"><PARAM NAME=\"enabled\" VALUE=\"True\"><PARAM NAME=\"uiMode\" VALUE=\"none\"><PARAM NAME=\"PlayCount\" VALUE=\"999999\"></OBJECT>";
-                sAxtraOS = sType + "\r\n" + sPath + "\r\n" + sParam;
+                sPlayerHtml = sType + "\r\n" + sPath + "\r\n" + sParam;
             }
             else if (radioButton_Resize.Checked == true)
             {
                 string sPath = "<EMBED TYPE=\"application/x-mplayer2\" SRC=\"" + sSavePath + sFilename + sFileExt + "\" NAME=\"MediaPlayer\"";
                 sPath += " WIDTH=\"100%\" HEIGHT=\"100%\" ShowControls=\"0\" ShowStatusBar=\"0\" ShowDisplay=\"0\" autostart=\"1\" loop=\"1\"> </EMBED>";
-                sAxtraOS = sPath;
+                sPlayerHtml = sPath;
             }
             else
             {
                 // Same markup as the stretch branch, used if neither radio button is checked.
                 string sPath = "<EMBED TYPE=\"application/x-mplayer2\" SRC=\"" + sSavePath + sFilename + sFileExt + "\" NAME=\"MediaPlayer\"";
                 sPath += " WIDTH=\"100%\" HEIGHT=\"100%\" ShowControls=\"0\" ShowStatusBar=\"0\" ShowDisplay=\"0\" autostart=\"1\" loop=\"1\"> </EMBED>";
-                sAxtraOS = sPath;
+                sPlayerHtml = sPath;
             }
 
             // The number in "saved from url=(0014)" must equal the length of the URL after it;
@@ -121,7 +121,7 @@ namespace XPScene
 
             // Overwrites an existing page of the same name.
             StreamWriter writer = new StreamWriter(sSavePath + sFilename + ".html");
-            writer.Write(htmlstart + "\r\n" + sAxtraOS + "\r\n" + htmlend);
+            writer.Write(htmlstart + "\r\n" + sPlayerHtml + "\r\n" + htmlend);
             writer.Close();
         }
 
