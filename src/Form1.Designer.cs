@@ -58,9 +58,9 @@ namespace XPScene
             this.radioButton_NoResize = new System.Windows.Forms.RadioButton();
             this.radioButton_Resize = new System.Windows.Forms.RadioButton();
             this.CreateWorker = new System.ComponentModel.BackgroundWorker();
-            this.label_ScreenSize = new System.Windows.Forms.Label();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.label_ResizeMode = new System.Windows.Forms.Label();
+            this.pictureBoxNoResize = new System.Windows.Forms.PictureBox();
+            this.pictureBoxResize = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxP)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxS1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Line1)).BeginInit();
@@ -73,8 +73,8 @@ namespace XPScene
             ((System.ComponentModel.ISupportInitialize)(this.SaveBtn)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CreateBtn)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxS3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNoResize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxResize)).BeginInit();
             this.SuspendLayout();
             // 
             // textBox_Input
@@ -380,41 +380,41 @@ namespace XPScene
             this.CreateWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.CreateWorker_DoWork);
             this.CreateWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.CreateWorker_RunWorkerCompleted);
             // 
-            // label_ScreenSize
+            // label_ResizeMode
             // 
-            this.label_ScreenSize.AutoSize = true;
-            this.label_ScreenSize.BackColor = System.Drawing.Color.Transparent;
-            this.label_ScreenSize.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.label_ScreenSize.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label_ScreenSize.Location = new System.Drawing.Point(47, 129);
-            this.label_ScreenSize.Name = "label_ScreenSize";
-            this.label_ScreenSize.Size = new System.Drawing.Size(72, 13);
-            this.label_ScreenSize.TabIndex = 47;
-            this.label_ScreenSize.Text = "Resize Mode:";
+            this.label_ResizeMode.AutoSize = true;
+            this.label_ResizeMode.BackColor = System.Drawing.Color.Transparent;
+            this.label_ResizeMode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.label_ResizeMode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label_ResizeMode.Location = new System.Drawing.Point(47, 129);
+            this.label_ResizeMode.Name = "label_ResizeMode";
+            this.label_ResizeMode.Size = new System.Drawing.Size(72, 13);
+            this.label_ResizeMode.TabIndex = 47;
+            this.label_ResizeMode.Text = "Resize Mode:";
             // 
-            // pictureBox1
+            // pictureBoxNoResize
             // 
-            this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.BackgroundImage = global::XPScene.Properties.Resources.resize169;
-            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pictureBox1.Location = new System.Drawing.Point(132, 128);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(16, 16);
-            this.pictureBox1.TabIndex = 50;
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxNoResize.BackColor = System.Drawing.Color.Transparent;
+            this.pictureBoxNoResize.BackgroundImage = global::XPScene.Properties.Resources.resize169;
+            this.pictureBoxNoResize.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pictureBoxNoResize.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.pictureBoxNoResize.Location = new System.Drawing.Point(132, 128);
+            this.pictureBoxNoResize.Name = "pictureBoxNoResize";
+            this.pictureBoxNoResize.Size = new System.Drawing.Size(16, 16);
+            this.pictureBoxNoResize.TabIndex = 50;
+            this.pictureBoxNoResize.TabStop = false;
             // 
-            // pictureBox2
+            // pictureBoxResize
             // 
-            this.pictureBox2.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.BackgroundImage = global::XPScene.Properties.Resources.resize43;
-            this.pictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.pictureBox2.Location = new System.Drawing.Point(303, 128);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(16, 16);
-            this.pictureBox2.TabIndex = 51;
-            this.pictureBox2.TabStop = false;
+            this.pictureBoxResize.BackColor = System.Drawing.Color.Transparent;
+            this.pictureBoxResize.BackgroundImage = global::XPScene.Properties.Resources.resize43;
+            this.pictureBoxResize.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pictureBoxResize.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.pictureBoxResize.Location = new System.Drawing.Point(303, 128);
+            this.pictureBoxResize.Name = "pictureBoxResize";
+            this.pictureBoxResize.Size = new System.Drawing.Size(16, 16);
+            this.pictureBoxResize.TabIndex = 51;
+            this.pictureBoxResize.TabStop = false;
             // 
             // Form1
             // 
@@ -423,11 +423,11 @@ namespace XPScene
             this.BackgroundImage = global::XPScene.Properties.Resources.Background;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(500, 382);
-            this.Controls.Add(this.pictureBox2);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxResize);
+            this.Controls.Add(this.pictureBoxNoResize);
             this.Controls.Add(this.radioButton_Resize);
             this.Controls.Add(this.radioButton_NoResize);
-            this.Controls.Add(this.label_ScreenSize);
+            this.Controls.Add(this.label_ResizeMode);
             this.Controls.Add(this.pictureBoxS3);
             this.Controls.Add(this.CreateBtn);
             this.Controls.Add(this.SaveBtn);
@@ -471,8 +471,8 @@ namespace XPScene
             ((System.ComponentModel.ISupportInitialize)(this.SaveBtn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CreateBtn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxS3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxNoResize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxResize)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -507,11 +507,11 @@ namespace XPScene
         private System.Windows.Forms.PictureBox pictureBoxS3;
         private System.Windows.Forms.ToolTip ToolTips;
         private System.ComponentModel.BackgroundWorker CreateWorker;
-        private System.Windows.Forms.Label label_ScreenSize;
+        private System.Windows.Forms.Label label_ResizeMode;
         private System.Windows.Forms.RadioButton radioButton_NoResize;
         private System.Windows.Forms.RadioButton radioButton_Resize;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBoxNoResize;
+        private System.Windows.Forms.PictureBox pictureBoxResize;
 
     }
 }
